@@ -108,6 +108,12 @@ namespace Upplysingaveita_TestConsole.metadata {
         [System.ServiceModel.XmlSerializerFormatAttribute()]
         string GetRecordset(string AccessKey, string WebMethodID, string[] InputParameters, string ColumnMetaDataXML);
     }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class WebServices {
+    }
 }
 
 namespace Upplysingaveita_TestConsole.upplysingaveita {
