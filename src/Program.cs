@@ -20,14 +20,14 @@ namespace Upplysingaveita_TestConsole
                 var f = new FileInfo(_mFile);
                 var reader = f.OpenText();
                 var xml = reader.ReadToEnd();
+                reader.Close();
                 var upp = new WsUpplysingaveita(_mUser, _mPassword);
-                // Any method other than send or validate prints nothing. If M was never given,
-                // _mMethod is null and ToLower throws.
-                if (_mMethod.ToLower() == "send")
+                // Any method other than send or validate prints nothing, as does a run without M.
+                if (_mMethod?.ToLower() == "send")
                 {
                     Console.WriteLine(upp.Send(xml));
                 }
-                else if (_mMethod.ToLower() == "validate")
+                else if (_mMethod?.ToLower() == "validate")
                 {
                     Console.WriteLine(upp.Validate(xml));
                 }
@@ -51,9 +51,12 @@ namespace Upplysingaveita_TestConsole
                 {
                     // The split is limited to two parts so a value may itself contain a colon,
                     // e.g. "F:C:\file.xml" gives key "F" and value "C:\file.xml". An argument with
-                    // no colon yields one part, so a recognised key without a value throws on
-                    // a[1].
+                    // no colon yields one part and is ignored.
                     var a = p.Split(new[] { ':' }, 2);
+                    if (a.Length < 2)
+                    {
+                        continue;
+                    }
                     // Keys are matched case-insensitively; unknown keys are ignored, and a
                     // repeated key keeps its last value.
                     switch (a[0].ToUpper())
@@ -73,7 +76,8 @@ namespace Upplysingaveita_TestConsole
                     }
                 }
 
-                return true;
+                // Without a file there is nothing to send or validate.
+                return _mFile != null;
             }
 
             // With no arguments nothing runs and no help is printed.

@@ -117,8 +117,8 @@ namespace Upplysingaveita_TestConsole
         #region Private Stuff
 
         /// <summary>
-        /// Any failure while getting the key yields null instead of an exception, so Send and
-        /// Validate still call the service with a null key and return whatever it answers.
+        /// Any failure while getting the key is passed on, so Send and Validate return its message
+        /// instead of calling the service without a key.
         /// </summary>
         private string GetAcessKey()
         {
@@ -129,7 +129,7 @@ namespace Upplysingaveita_TestConsole
             }
             catch(Exception)
             {
-                return null;
+                throw;
             }
         }
         #endregion Private Stuff

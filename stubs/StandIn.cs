@@ -59,6 +59,13 @@ namespace UpplysingaveitaStandIn
                     if (child.LocalName == name && child.NamespaceURI == op.NamespaceURI) return child.InnerText;
                 return null;
             };
+            // As at the real services, an operation is reached only through its own SOAPAction.
+            var action = (context.Request.Headers["SOAPAction"] ?? "").Trim('"');
+            if (action != op.NamespaceURI.TrimEnd('/') + "/" + op.LocalName)
+            {
+                Fault(context, "Unknown SOAPAction " + action + ".");
+                return;
+            }
 
             if (op.NamespaceURI == MetaDataNs && op.LocalName == "GetAccessKey")
             {

@@ -94,7 +94,7 @@ namespace Upplysingaveita_TestConsole.Tests
         [Fact]
         public void WrongPasswordPrintsTheServicesRefusal()
         {
-            Assert.Equal("Access denied: no access key was given.",
+            Assert.Equal("Wrong user name or password.",
                 Run("F:" + EventFile(), "U:test", "P:wrong", "M:validate"));
         }
 

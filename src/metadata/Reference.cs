@@ -123,12 +123,12 @@ namespace Upplysingaveita_TestConsole.upplysingaveita {
     public interface upplysingaveitasvf_v02Soap {
         
         /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://webservices.dortedex.is/GetDataSet", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://webservices.dortedex.is/upplysingaveita-svf_v02/Send", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute()]
         System.Data.DataSet Send(string AccessKey, string xml);
 
         /// <remarks/>
-        [System.ServiceModel.OperationContractAttribute(Action="http://webservices.dortedex.is/GetDataSet", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://webservices.dortedex.is/upplysingaveita-svf_v02/Validate", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute()]
         System.Data.DataSet Validate(string AccessKey, string xml);
     }
