@@ -122,15 +122,8 @@ namespace Upplysingaveita_TestConsole
         /// </summary>
         private string GetAcessKey()
         {
-            try
-            {
-                metadata.MetaDataSoapClient metaDataSoapClient = new MetaDataSoapClient();
-                return metaDataSoapClient.GetAccessKey(_mUser, _mPassword);
-            }
-            catch(Exception)
-            {
-                throw;
-            }
+            metadata.MetaDataSoapClient metaDataSoapClient = new MetaDataSoapClient();
+            return metaDataSoapClient.GetAccessKey(_mUser, _mPassword);
         }
         #endregion Private Stuff
     }
